@@ -251,6 +251,7 @@ namespace QuaveRel.Testes
             try
             {
                 DB.WriteLog("Guardou resultado Atleta " + nivel.Atletas[i].ToString(), "");
+                _form.mostraResultadoRemoto(nivel.Atletas[i]);
                 string resultado = "Não Patinou";
                 // Moves the selection to the next row and keeps moving while that row's Resultado
                 // is "Não Patinou", so skaters already marked as not skating are passed over. The
