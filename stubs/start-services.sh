@@ -1,0 +1,19 @@
+#!/bin/sh
+# Starts what the program needs on this machine: MariaDB with the local database testesfpp
+# (user root/root, as Util names it), the RollArt platform replacement (rollart/schema.sql),
+# the web services replacement (WebServices/) and the hosts entries that point
+# db.example, federation.example and registo-atletas.example at this machine.
+set -e
+cd "$(dirname "$0")"
+service mariadb start >/dev/null 2>&1 || service mysql start >/dev/null 2>&1 || true
+for i in $(seq 30); do mysqladmin -uroot -proot status >/dev/null 2>&1 && break; mysqladmin -uroot status >/dev/null 2>&1 && break; sleep 1; done
+mysql -uroot -proot -e "select 1" >/dev/null 2>&1 || mysql -uroot -e "ALTER USER root@localhost IDENTIFIED VIA mysql_native_password USING PASSWORD('root') OR unix_socket"
+mysql -uroot -proot -e "CREATE DATABASE IF NOT EXISTS testesfpp"
+mysql -uroot -proot < rollart/schema.sql
+grep -q "federation.example" /etc/hosts || echo "127.0.0.1 db.example federation.example registo-atletas.example" >> /etc/hosts
+if ! curl -s -o /dev/null http://federation.example/actions/Gestor/doGetAssociacao.php 2>/dev/null; then
+    dotnet build WebServices/WebServices.csproj -v q -nologo >/dev/null
+    nohup mono WebServices/bin/Debug/net48/WebServices.exe > /tmp/webservices.log 2>&1 &
+    for i in $(seq 20); do curl -s -o /dev/null http://federation.example/actions/Gestor/doGetAssociacao.php && break; sleep 1; done
+fi
+echo "Serviços prontos."
