@@ -119,7 +119,7 @@ namespace QuaveRel
 
         private void button1_Click(object sender, EventArgs e)
         {
-            prova5.ExportToDisk(ExportFormatType.PortableDocFormat,
+            (prova5 ?? (CrystalDecisions.CrystalReports.Engine.ReportDocument)prova3).ExportToDisk(ExportFormatType.PortableDocFormat,
               Util.Instance.path + "/" + Util.Instance.Teste.Nome + "- " + nivel + " - Folha Calculadores.pdf");
         }
 

@@ -88,6 +88,7 @@ namespace QuaveRel
                 Directory.CreateDirectory(path + "/Folhas Detalhadas");
                 Directory.CreateDirectory(path + "/Folhas Detalhadas Clubes");
                 StreamWriter checkFile = File.CreateText(path + "/TORNEVIO_Log.txt");
+                checkFile.Close();
             }
             IFormatter formatter = new BinaryFormatter();
             Stream stream = new FileStream(path + "/Testes/" + Teste.ID.ToString() + ".tornevio", FileMode.Create, FileAccess.Write, FileShare.None);

@@ -7,7 +7,7 @@ set -e
 cd "$(dirname "$0")"
 service mariadb start >/dev/null 2>&1 || service mysql start >/dev/null 2>&1 || true
 for i in $(seq 30); do mysqladmin -uroot -proot status >/dev/null 2>&1 && break; mysqladmin -uroot status >/dev/null 2>&1 && break; sleep 1; done
-mysql -uroot -proot -e "select 1" >/dev/null 2>&1 || mysql -uroot -e "ALTER USER root@localhost IDENTIFIED VIA mysql_native_password USING PASSWORD('root') OR unix_socket"
+mysql -h127.0.0.1 -uroot -proot -e "select 1" >/dev/null 2>&1 || mysql -uroot -e "ALTER USER root@localhost IDENTIFIED VIA mysql_native_password USING PASSWORD('root') OR unix_socket"
 mysql -uroot -proot -e "CREATE DATABASE IF NOT EXISTS testesfpp"
 mysql -uroot -proot < rollart/schema.sql
 grep -q "federation.example" /etc/hosts || echo "127.0.0.1 db.example federation.example registo-atletas.example" >> /etc/hosts

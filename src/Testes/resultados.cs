@@ -284,11 +284,11 @@ namespace QuaveRel.Testes
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
                 // Column 6 is Resultado. Only the texts Aprovado and Reprovado get a colour.
-                if (row.Cells[6].Value.Equals("Aprovado"))
+                if ("Aprovado".Equals(row.Cells[6].Value))
                 {
                     row.Cells[6].Style.ForeColor = System.Drawing.Color.Green;
                 }
-                else if (row.Cells[6].Value.Equals("Reprovado"))
+                else if ("Reprovado".Equals(row.Cells[6].Value))
                 {
                     row.Cells[6].Style.ForeColor = System.Drawing.Color.Red;
                 }
