@@ -795,6 +795,7 @@ namespace QuaveRel.Testes
             this.txt_j1.Location = new Point(111, 377);
             this.txt_j1.Margin = new Padding(20);
             this.txt_j1.Mask = "0.0";
+            this.txt_j1.PromptChar = ' ';
             this.txt_j1.Name = "txt_j1";
             this.txt_j1.Size = new Size(42, 30);
             this.txt_j1.TabIndex = 1;
@@ -808,6 +809,7 @@ namespace QuaveRel.Testes
             this.txt_j2.Location = new Point(193, 377);
             this.txt_j2.Margin = new Padding(20);
             this.txt_j2.Mask = "0.0";
+            this.txt_j2.PromptChar = ' ';
             this.txt_j2.Name = "txt_j2";
             this.txt_j2.Size = new Size(42, 30);
             this.txt_j2.TabIndex = 2;
@@ -832,6 +834,7 @@ namespace QuaveRel.Testes
             this.txt_j4.Location = new Point(357, 377);
             this.txt_j4.Margin = new Padding(20);
             this.txt_j4.Mask = "0.0";
+            this.txt_j4.PromptChar = ' ';
             this.txt_j4.Name = "txt_j4";
             this.txt_j4.Size = new Size(42, 30);
             this.txt_j4.TabIndex = 4;
@@ -856,6 +859,7 @@ namespace QuaveRel.Testes
             this.txt_j3.Location = new Point(275, 377);
             this.txt_j3.Margin = new Padding(20);
             this.txt_j3.Mask = "0.0";
+            this.txt_j3.PromptChar = ' ';
             this.txt_j3.Name = "txt_j3";
             this.txt_j3.Size = new Size(42, 30);
             this.txt_j3.TabIndex = 3;
@@ -882,6 +886,7 @@ namespace QuaveRel.Testes
             this.txt_j5.Location = new Point(439, 377);
             this.txt_j5.Margin = new Padding(20);
             this.txt_j5.Mask = "0.0";
+            this.txt_j5.PromptChar = ' ';
             this.txt_j5.Name = "txt_j5";
             this.txt_j5.Size = new Size(42, 30);
             this.txt_j5.TabIndex = 5;
@@ -1041,6 +1046,7 @@ namespace QuaveRel.Testes
             this.txt_pen.Location = new Point(20, 28);
             this.txt_pen.Margin = new Padding(20);
             this.txt_pen.Mask = "0.0";
+            this.txt_pen.PromptChar = ' ';
             this.txt_pen.Name = "txt_pen";
             this.txt_pen.Size = new Size(42, 30);
             this.txt_pen.TabIndex = 0;
