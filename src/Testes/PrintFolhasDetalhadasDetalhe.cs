@@ -131,7 +131,7 @@ namespace QuaveRel.Testes
             dtTit.Columns.Add(c);
             // Success criteria for every exercise of this level, linked to the marks by exercise
             // id.
-            string query2 = "SELECT criteriosExitoExercicioID, criteriosExitoTexto from criteriosExito inner join exercicios on exercicioID=criteriosExitoExercicioID where exercicioNivelID = '" + MySqlHelper.EscapeString(nivelid ?? "") + "'";
+            string query2 = "SELECT criteriosExitoExercicioID, criteriosExitoTexto from criteriosexito inner join exercicios on exercicioID=criteriosExitoExercicioID where exercicioNivelID = '" + MySqlHelper.EscapeString(nivelid ?? "") + "'";
             dtm = m.GetDataTable(query2);
             foreach (DataRow dr in dtm.Rows)
             {

@@ -105,6 +105,33 @@ namespace QuaveRel.Tests
         }
 
         [Fact]
+        public void FolhasDetalhadas_Com3JuizesMostraCriteriosDoNivel()
+        {
+            Ajuda.BaseDadosVazia();
+            Ajuda.NovoTeste(NovoID(), Ajuda.Atleta("101", "10001", "Ana Sofia Marques", 6, 5, 4), Ajuda.Atleta("102", "10002", "Beatriz Lopes Carvalho", 4, 4, 4));
+            new frm_JuizesNiveis(Ajuda.NomeNivel).Guardar("Joana Pires", "Rui Castro", "Marta Sousa", "Paulo Neves", "", "", "Carla Dias", "Luis Melo");
+            Util.Instance.numJuizes = 3;
+            var form = new PrintFolhasDetalhadasDetalhe(Ajuda.NomeNivel);
+            try
+            {
+                form.Show();
+            }
+            finally
+            {
+                Util.Instance.numJuizes = 5;
+                form.Close();
+            }
+            var relatorio = (CrystalDecisions.CrystalReports.Engine.ReportDocument)((CrystalDecisions.Windows.Forms.CrystalReportViewer)Ajuda.Campo(form, "crystalReportViewer1")).ReportSource;
+            // Inic. II has exercises 6 to 10, with three success criteria each.
+            DataTable criterios = relatorio.Database.Tables["criterios"].Data;
+            Assert.Equal(15, criterios.Rows.Count);
+            Assert.All(criterios.Rows.Cast<DataRow>(), r => Assert.Contains(r[0].ToString(), new[] { "6", "7", "8", "9", "10" }));
+            DataTable atletas = relatorio.Database.Tables["Skater"].Data;
+            Assert.Equal(new[] { "Aprovado", "Reprovado" }, atletas.Rows.Cast<DataRow>().Select(r => r["Resultado"].ToString().Split(' ').Last()));
+            Assert.Equal("Rui Castro", relatorio.Parameters["j1"]);
+        }
+
+        [Fact]
         public void Qualifica_VerificaEEnviaQualificacoes()
         {
             Ajuda.NovoTeste(NovoID(), Ajuda.Atleta("101", "10001", "Ana Sofia Marques", 6, 5, 4), Ajuda.Atleta("102", "10002", "Beatriz Lopes Carvalho", 6, 6, 6));
