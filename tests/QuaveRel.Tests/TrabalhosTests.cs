@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using QuaveRel.Testes;
@@ -155,6 +156,23 @@ namespace QuaveRel.Tests
             IDictionary estados = (IDictionary)Ajuda.Campo(outra, "estados");
             Assert.Equal(2, estados.Count);
             Assert.All(estados.Values.Cast<bool>(), Assert.True);
+
+            // The mail server replacement keeps each message in /tmp/quaverel-correio.
+            string[] mensagens = Directory.GetFiles("/tmp/quaverel-correio", "*.eml")
+                .Select(File.ReadAllText).Where(m => Assunto(m).Contains(" - " + Util.Instance.Teste.ID + " - ")).ToArray();
+            string mensagem = Assert.Single(mensagens);
+            Assert.StartsWith("Qualificação - ", Assunto(mensagem));
+            string para = Regex.Match(mensagem, "^To: (.*)$", RegexOptions.Multiline).Groups[1].Value;
+            Assert.All(new[] { "joana.pires", "rui.castro", "marta.sousa", "paulo.neves" }, j => Assert.Contains(j + "@juizes.example", para));
+            Assert.Contains("filename=\"Teste de Natal- " + Ajuda.NomeNivel + " - Folhas Detalhadas Resumo.pdf\"", mensagem);
+        }
+
+        /// <summary>The Subject header, with its UTF-8 Q-encoded words decoded.</summary>
+        static string Assunto(string mensagem)
+        {
+            string assunto = Regex.Match(mensagem, "^Subject: (.*)$", RegexOptions.Multiline).Groups[1].Value.Trim();
+            return Regex.Replace(assunto, @"=\?utf-8\?Q\?(.*?)\?=", m => Encoding.UTF8.GetString(Regex.Matches(m.Groups[1].Value.Replace('_', ' '), "=[0-9A-F]{2}|.")
+                .Cast<Match>().Select(x => x.Length == 3 ? Convert.ToByte(x.Value.Substring(1), 16) : (byte)x.Value[0]).ToArray()), RegexOptions.IgnoreCase);
         }
 
         [Fact]
