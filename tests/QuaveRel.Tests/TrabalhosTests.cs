@@ -77,8 +77,10 @@ namespace QuaveRel.Tests
             Ajuda.NovoTeste(NovoID(), Ajuda.Atleta("101", "10001", "Ana Sofia Marques", 6, 5, 4));
             new frm_JuizesNiveis(Ajuda.NomeNivel).Guardar("Joana Pires", "Rui Castro", "Marta Sousa", "Paulo Neves", "", "", "Carla Dias", "Luis Melo");
             Util.Instance.Load(Util.Instance.Teste.ID + ".tornevio");
+            string ficheiro = Path.GetTempPath() + "/Teste de Natal- " + Ajuda.NomeNivel + " - Folhas Detalhadas Resumo.pdf";
+            File.Delete(ficheiro);
             new Qualifica(Ajuda.NomeNivel).getFolhas();
-            string pdf = File.ReadAllText(Path.GetTempPath() + "/Teste de Natal- " + Ajuda.NomeNivel + " - Folhas Detalhadas Resumo.pdf", Encoding.UTF8);
+            string pdf = File.ReadAllText(ficheiro, Encoding.UTF8);
             Assert.StartsWith("%PDF", pdf);
             Assert.Contains("Rui Castro", pdf);
             Assert.Contains("Ana Sofia Marques", pdf);
@@ -135,6 +137,8 @@ namespace QuaveRel.Tests
         [Fact]
         public void Qualifica_VerificaEEnviaQualificacoes()
         {
+            Ajuda.BaseDadosVazia();
+            File.Delete(Path.GetTempPath() + "/Teste de Natal- " + Ajuda.NomeNivel + " - Folhas Detalhadas Resumo.pdf");
             Ajuda.NovoTeste(NovoID(), Ajuda.Atleta("101", "10001", "Ana Sofia Marques", 6, 5, 4), Ajuda.Atleta("102", "10002", "Beatriz Lopes Carvalho", 6, 6, 6));
             new frm_JuizesNiveis(Ajuda.NomeNivel).Guardar("Joana Pires", "Rui Castro", "Marta Sousa", "Paulo Neves", "", "", "Carla Dias", "Luis Melo");
             var form = new Qualifica(Ajuda.NomeNivel);
