@@ -40,9 +40,9 @@ namespace QuaveRel.Testes
         {
             try
             {
-                // Only the first three scores are summed here, unlike the constructor. A zero
-                // NumJuizes throws and yields an empty string.
-                return Math.Round((resultado.nota1 + resultado.nota2 + resultado.nota3) / ((decimal)resultado.NumJuizes), 1).ToString() ?? "";
+                // All five scores are summed, as in the constructor. A zero NumJuizes throws and
+                // yields an empty string.
+                return Math.Round((resultado.nota1 + resultado.nota2 + resultado.nota3 + resultado.nota4 + resultado.nota5) / ((decimal)resultado.NumJuizes), 1).ToString() ?? "";
             }
             catch (Exception)
             {

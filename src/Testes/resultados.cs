@@ -380,7 +380,7 @@ namespace QuaveRel.Testes
             {
                 int i = -1;
                 int aux = -1;
-                for (int a = nivel.Atletas.Count - 1; a > 0; a--)
+                for (int a = nivel.Atletas.Count - 1; a >= 0; a--)
                 {
                     if (nivel.Atletas[a].ID.ToString().Equals(dataGridView1.SelectedRows[0].Cells[0].Value.ToString()))
                     { i = a; break; }

@@ -15,6 +15,7 @@ namespace QuaveRel.Tests
             Assert.Equal("Reprovado", new Resultado(5, 5, 5, 4, 4, 5, 0).resultado);
             Assert.Equal("5.0 - Aprovado", new Resultado(6, 5, 4, 0, 0, 3, 0).resultadoComposto());
             Assert.Equal("4.6 - Reprovado", new Resultado(5, 5, 5, 4, 4, 5, 0).resultadoComposto().Replace(',', '.'));
+            Assert.Equal("4.6", Resultado.GetMedia(new Resultado(5, 5, 5, 4, 4, 5, 0)).Replace(',', '.'));
         }
 
         [Fact]

@@ -63,12 +63,17 @@ namespace QuaveRel.Tests
             Nivel nivel = Ajuda.NovoTeste(NovoID());
             var form = new resultados(Ajuda.NomeNivel, new Form1());
             form.Show();
-            using (Ajuda.RespondeCaixas(form, "10003", "7"))
+            using (Ajuda.RespondeCaixas(form, "10003", "*"))
                 Ajuda.Clica(form, "button1_Click_1");
-            form.Close();
             Atleta a = nivel.Atletas.Single();
-            Assert.Equal(new[] { "103", "7", "10003", "Carolina Reis Antunes", "Grupo Desportivo de Leiria", "2" },
+            Assert.Equal(new[] { "103", "*", "10003", "Carolina Reis Antunes", "Grupo Desportivo de Leiria", "2" },
                 new[] { a.ID, a.OS, a.Numero, a.Nome, a.Clube, a.Associacao });
+
+            // Delete in the penalty box removes the selected late athlete, the first in the list.
+            ((DataGridView)Ajuda.Campo(form, "dataGridView1")).Rows[0].Selected = true;
+            Ajuda.Chama(form, "txt_pen_KeyDown", form, new KeyEventArgs(Keys.Delete));
+            form.Close();
+            Assert.Empty(nivel.Atletas);
         }
 
         [Fact]
