@@ -117,7 +117,15 @@ namespace QuaveRel
         {
             if (cmbFicheiros.SelectedItem == null) return;
             aplicaDefinicoes();
-            Util.Instance.Load(cmbFicheiros.SelectedItem.ToString());
+            try
+            {
+                Util.Instance.Load(cmbFicheiros.SelectedItem.ToString());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Abrir Teste", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (Util.Instance.Teste != null)
                 mostraTeste();
         }

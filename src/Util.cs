@@ -91,7 +91,7 @@ namespace QuaveRel
                 checkFile.Close();
             }
             IFormatter formatter = new BinaryFormatter();
-            Stream stream = new FileStream(path + "/Testes/" + Teste.ID.ToString() + ".tornevio", FileMode.Create, FileAccess.Write, FileShare.None);
+            using Stream stream = new FileStream(path + "/Testes/" + Teste.ID.ToString() + ".tornevio", FileMode.Create, FileAccess.Write, FileShare.None);
             formatter.Serialize(stream, Teste);
             stream.Close();
         }
@@ -106,13 +106,14 @@ namespace QuaveRel
             try
             {
                 IFormatter formatter = new BinaryFormatter();
-                Stream stream = new FileStream(path + "/Testes/" + filename, FileMode.Open, FileAccess.Read, FileShare.Read);
+                using Stream stream = new FileStream(path + "/Testes/" + filename, FileMode.Open, FileAccess.Read, FileShare.Read);
                 Teste = (Teste)formatter.Deserialize(stream);
                 stream.Close();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("Erro ao desserializar: " + ex.Message);
+                throw;
             }
         }
 

@@ -55,6 +55,10 @@ namespace QuaveRel.Tests
             Assert.Equal("Ana Sofia Marques", a.Nome);
             Assert.Equal("Aprovado", a.Resultado.resultado);
             Assert.Equal(6m, a.Resultado.nota1);
+
+            File.WriteAllText(Util.Instance.path + "/Testes/corrompido.tornevio", "não é um teste");
+            Assert.ThrowsAny<Exception>(() => Util.Instance.Load("corrompido.tornevio"));
+            Assert.Equal(id, Util.Instance.Teste.ID);
         }
 
         [Fact]
