@@ -59,7 +59,7 @@ namespace QuaveRel.Testes
                 nome = Util.Instance.Teste.Niveis[nivel].Nome;
                 Atletas = Util.Instance.Teste.Niveis[nivel].Atletas.ToArray().ToList();
                 juizes = Util.Instance.Teste.Niveis[nivel].Juizes;
-                numJuizes = Util.Instance.Teste.Niveis[nivel].Atletas[0].Resultado.NumJuizes;
+                numJuizes = Util.Instance.Teste.Niveis[nivel].Atletas.FirstOrDefault()?.Resultado.NumJuizes ?? 0;
 
                 Console.WriteLine(Util.Instance.Teste.Niveis[nivel].Atletas);
 
@@ -318,8 +318,18 @@ namespace QuaveRel.Testes
 
                     req.Content = new System.Net.Http.StringContent(json, System.Text.Encoding.UTF8, "application/json");
 
-                    var resp = await http.SendAsync(req);           // await, não bloqueia a thread de UI
-                    var body = await resp.Content.ReadAsStringAsync();
+                    System.Net.Http.HttpResponseMessage resp;
+                    string body;
+                    try
+                    {
+                        resp = await http.SendAsync(req);           // await, não bloqueia a thread de UI
+                        body = await resp.Content.ReadAsStringAsync();
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message + "\n\nJSON enviado:\n" + json, "Erro BULK", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     if (!resp.IsSuccessStatusCode)
                     {
@@ -337,17 +347,17 @@ namespace QuaveRel.Testes
             {
                 WebClient client = new WebClient();
                 String url = $"http://federation.example/actions/Gestor/doEnviaPainel.php"
-                    + $"?nivel={getDisciplina(nome)}{getNivel(nome)}"
-                    + $"&testeID={Util.Instance.Teste.ID.ToString()}"
-                    + $"&username={Util.Instance.GestorNome}"
-                    + $"&ja={juizes.ja}"
-                    + $"&j1={juizes.j1}"
-                    + $"&j2={juizes.j2}"
-                    + $"&j3={juizes.j3}"
-                    + $"&j4={juizes.j4}"
-                    + $"&j5={juizes.j5}"
-                    + $"&calculador={juizes.calc}"
-                    + $"&diretor={juizes.diretor}"
+                    + $"?nivel={WebUtility.UrlEncode(getDisciplina(nome) + getNivel(nome))}"
+                    + $"&testeID={WebUtility.UrlEncode(Util.Instance.Teste.ID.ToString())}"
+                    + $"&username={WebUtility.UrlEncode(Util.Instance.GestorNome)}"
+                    + $"&ja={WebUtility.UrlEncode(juizes.ja)}"
+                    + $"&j1={WebUtility.UrlEncode(juizes.j1)}"
+                    + $"&j2={WebUtility.UrlEncode(juizes.j2)}"
+                    + $"&j3={WebUtility.UrlEncode(juizes.j3)}"
+                    + $"&j4={WebUtility.UrlEncode(juizes.j4)}"
+                    + $"&j5={WebUtility.UrlEncode(juizes.j5)}"
+                    + $"&calculador={WebUtility.UrlEncode(juizes.calc)}"
+                    + $"&diretor={WebUtility.UrlEncode(juizes.diretor)}"
                     ;
                 String s = client.DownloadString(url);
 
@@ -359,7 +369,7 @@ namespace QuaveRel.Testes
                         + $"&disciplina={getDisciplina(nome)}"
                         + $"&atleta={atleta.Numero}"
                         + $"&prova={Util.Instance.Teste.ID.ToString()}"
-                        + $"&username={Util.Instance.GestorNome}"
+                        + $"&username={WebUtility.UrlEncode(Util.Instance.GestorNome)}"
                         + $"&ass={Util.Instance.AssociacaoID.ToString()}";
 
                     s = client.DownloadString(url);
@@ -624,7 +634,7 @@ namespace QuaveRel.Testes
                 {
                     WebClient client = new WebClient();
                     string url = $"http://federation.example/actions/Gestor/doGetEmailJuiz.php"
-                              + $"?nome={Util.Instance.Teste.Niveis[(String)myNivel].Juizes.ja}";
+                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.ja)}";
 
                     String r = Encoding.UTF8.GetString(client.DownloadData(url));
 
@@ -638,7 +648,7 @@ namespace QuaveRel.Testes
                 {
                     WebClient client = new WebClient();
                     string url = $"http://federation.example/actions/Gestor/doGetEmailJuiz.php"
-                              + $"?nome={Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j1}";
+                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j1)}";
 
                     String r = Encoding.UTF8.GetString(client.DownloadData(url));
 
@@ -652,7 +662,7 @@ namespace QuaveRel.Testes
                 {
                     WebClient client = new WebClient();
                     string url = $"http://federation.example/actions/Gestor/doGetEmailJuiz.php"
-                              + $"?nome={Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j2}";
+                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j2)}";
 
                     String r = Encoding.UTF8.GetString(client.DownloadData(url));
 
@@ -666,7 +676,7 @@ namespace QuaveRel.Testes
                 {
                     WebClient client = new WebClient();
                     string url = $"http://federation.example/actions/Gestor/doGetEmailJuiz.php"
-                              + $"?nome={Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j3}";
+                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j3)}";
 
                     String r = Encoding.UTF8.GetString(client.DownloadData(url));
 
@@ -680,7 +690,7 @@ namespace QuaveRel.Testes
                 {
                     WebClient client = new WebClient();
                     string url = $"http://federation.example/actions/Gestor/doGetEmailJuiz.php"
-                              + $"?nome={Util.Instance.Teste.Niveis[(String)myNivel].Juizes.calc}";
+                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.calc)}";
 
                     String r = Encoding.UTF8.GetString(client.DownloadData(url));
 
@@ -713,9 +723,13 @@ namespace QuaveRel.Testes
                 SmtpServer.DeliveryMethod = SmtpDeliveryMethod.Network;
 
                 SmtpServer.Send(mail);
+                mail.Dispose();
+                SmtpServer.Dispose();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DB.WriteLog(ex.ToString(), "ERROR");
+                MessageBox.Show(ex.Message, "Erro Email", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -873,6 +887,7 @@ namespace QuaveRel.Testes
 
             cryRpt.ExportToDisk(CrystalDecisions.Shared.ExportFormatType.PortableDocFormat,
                                 Path.GetTempPath() + "/" + Util.Instance.Teste.Nome + "- " + myNivel.ToString() + " - Folhas Detalhadas Resumo.pdf");
+            cryRpt.Close();
 
             DB.WriteLog("Exportou folha Detalhadas Resumo - " + Path.GetTempPath() + "/" + Util.Instance.Teste.Nome + "- " + myNivel.ToString() + " - Folhas Detalhadas Resumo.pdf", "");
         }
