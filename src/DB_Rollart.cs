@@ -35,7 +35,7 @@ namespace QuaveRel
             DataTable dt = new DataTable();
             try
             {
-                MySqlConnection conDataBase = new MySqlConnection(DataSource);
+                using MySqlConnection conDataBase = new MySqlConnection(DataSource);
                 conDataBase.Open();
                 MySqlCommand cmdDataBase = conDataBase.CreateCommand();
                 cmdDataBase.CommandText = sql;
@@ -56,7 +56,7 @@ namespace QuaveRel
             DataTable dt = new DataTable();
             try
             {
-                MySqlConnection conDataBase = new MySqlConnection(DataSource);
+                using MySqlConnection conDataBase = new MySqlConnection(DataSource);
                 conDataBase.Open();
                 MySqlCommand cmdDataBase = conDataBase.CreateCommand();
                 cmdDataBase.CommandText = sql;
@@ -69,7 +69,7 @@ namespace QuaveRel
             {
                 throw new Exception(ex.Message); 
             }
-            return dt.Rows[0][0].ToString();
+            return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString() : "";
         }
 
         public int GetConnections()
@@ -80,7 +80,7 @@ namespace QuaveRel
 
         public int ExecuteNonQuery(string sql)
         {
-            MySqlConnection conDataBase = new MySqlConnection(DataSource);
+            using MySqlConnection conDataBase = new MySqlConnection(DataSource);
             conDataBase.Open();
             MySqlCommand cmdDataBase = conDataBase.CreateCommand();
             cmdDataBase.CommandText = sql;
@@ -91,7 +91,7 @@ namespace QuaveRel
 
         private int ExecuteNonQuery(string sql, Dictionary<string, string> parameters)
         {
-            MySqlConnection conDataBase = new MySqlConnection(DataSource);
+            using MySqlConnection conDataBase = new MySqlConnection(DataSource);
             conDataBase.Open();
             MySqlCommand cmdDataBase = conDataBase.CreateCommand();
             cmdDataBase.CommandText = sql;
@@ -145,7 +145,7 @@ namespace QuaveRel
                 foreach (KeyValuePair<string, string> val in data)
                 {
                     vals += string.Format(" {0} = @p{1},", val.Key.ToString(), index);
-                    parameters.Add("@p" + index, val.Value.ToString());
+                    parameters.Add("@p" + index, val.Value ?? "");
                     index++;
                 }
                 vals = vals.Substring(0, vals.Length - 1);

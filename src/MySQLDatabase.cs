@@ -58,7 +58,7 @@ namespace QuaveRel
             try
             {
                 // A new connection per call, opened and closed inside the method.
-                MySqlConnection conn = new MySqlConnection(DataSource);
+                using MySqlConnection conn = new MySqlConnection(DataSource);
                 conn.Open();
                 MySqlCommand cmd = conn.CreateCommand();
                 cmd.CommandText = sql;
@@ -96,7 +96,7 @@ namespace QuaveRel
         /// <returns></returns>
         public int ExecuteNonQuery(string sql)
         {
-            MySqlConnection conn = new MySqlConnection(DataSource);
+            using MySqlConnection conn = new MySqlConnection(DataSource);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = sql;
@@ -108,7 +108,7 @@ namespace QuaveRel
 
         private int ExecuteNonQuery(string sql, List<MySqlParameter> parameters)
         {
-            MySqlConnection conn = new MySqlConnection(DataSource);
+            using MySqlConnection conn = new MySqlConnection(DataSource);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = sql;
@@ -128,7 +128,7 @@ namespace QuaveRel
         /// <returns></returns>
         public string getOneValue(string sql)
         {
-            MySqlConnection conn = new MySqlConnection(DataSource);
+            using MySqlConnection conn = new MySqlConnection(DataSource);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = sql;
@@ -206,9 +206,8 @@ namespace QuaveRel
                 foreach (KeyValuePair<string, string> val in data)
                 {
                     vals += string.Format(" {0} = @p{1},", val.Key.ToString(), index);
-                    // A null value throws NullReferenceException here, outside the try, so it
-                    // reaches the caller instead of becoming false.
-                    parameters.Add(new MySqlParameter("@p" + index, val.Value.ToString()));
+                    // A null value is stored as an empty string, as in Insert.
+                    parameters.Add(new MySqlParameter("@p" + index, val.Value ?? ""));
                     index++;
                 }
                 // Removes the trailing comma after the last assignment.
