@@ -129,6 +129,11 @@ namespace QuaveRel
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                prova5?.Close();
+                prova3?.Close();
+            }
             base.Dispose(disposing);
         }
 

@@ -17,6 +17,10 @@ namespace QuaveRel.Testes
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                (crystalReportViewer1?.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument)?.Close();
+            }
             base.Dispose(disposing);
         }
 

@@ -85,7 +85,7 @@ namespace QuaveRel.Testes
 
         public override string ToString()
         {
-            return "(" + nota1?.ToString() + "-" + nota2?.ToString() + "-" + nota3?.ToString() + "-" + resultado + ")";
+            return "(" + string.Join(",", nota1 ?? new int[0]) + "-" + string.Join(",", nota2 ?? new int[0]) + "-" + string.Join(",", nota3 ?? new int[0]) + "-" + resultado + ")";
         }
 
         public String resultadoComposto()

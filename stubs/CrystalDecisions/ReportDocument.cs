@@ -109,6 +109,13 @@ namespace CrystalDecisions.CrystalReports.Engine
             return linhas;
         }
 
+        /// <summary>
+        /// Releases the report. The stand-in holds no engine job, so there is nothing to free.
+        /// </summary>
+        public void Close()
+        {
+        }
+
         public void ExportToDisk(Shared.ExportFormatType formato, string caminho)
         {
             File.WriteAllBytes(caminho, Pdf(GetLines()));
