@@ -415,7 +415,7 @@ namespace QuaveRel.Testes
                             estados.Add(atleta.ID, false);
                         }
 
-                        progressoAtual = (double)i++ / (double)Atletas.Count * 100;
+                        progressoAtual = (double)i++ / Atletas.Count * 100;
                         backgroundWorker1.ReportProgress((int)progressoAtual);
                     }
                     catch (Exception)
@@ -451,7 +451,7 @@ namespace QuaveRel.Testes
                             estados.Add(atleta.ID, false);
                         }
 
-                        progressoAtual = (double)i++ / (double)AtletasFO.Count * 100;
+                        progressoAtual = (double)i++ / AtletasFO.Count * 100;
                         backgroundWorker1.ReportProgress((int)progressoAtual);
                     }
                     catch (Exception ex)
@@ -582,9 +582,9 @@ namespace QuaveRel.Testes
 
                 htmlString += "<br>";
                 htmlString += "<footer>";
-                htmlString += $"<p><b>Juíz Árbitro:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.ja)}               \t               <b>Juíz Nº1:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j1)}</p>";
-                htmlString += $"<p><b>Juíz Nº2:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j2)}               \t               <b>Juíz Nº3:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j3)}</p>";
-                htmlString += $"<p><b>Calc/DO:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.calc)}               \t               <b>Dir Prova:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.diretor)}</p>";
+                htmlString += $"<p><b>Juíz Árbitro:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.ja)}               \t               <b>Juíz Nº1:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.j1)}</p>";
+                htmlString += $"<p><b>Juíz Nº2:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.j2)}               \t               <b>Juíz Nº3:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.j3)}</p>";
+                htmlString += $"<p><b>Calc/DO:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.calc)}               \t               <b>Dir Prova:</b> {WebUtility.HtmlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.diretor)}</p>";
                 htmlString += "</footer>";
                 return htmlString;
             }
@@ -634,7 +634,7 @@ namespace QuaveRel.Testes
                 {
                     WebClient client = new WebClient();
                     string url = $"http://federation.example/actions/Gestor/doGetEmailJuiz.php"
-                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.ja)}";
+                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.ja)}";
 
                     String r = Encoding.UTF8.GetString(client.DownloadData(url));
 
@@ -648,7 +648,7 @@ namespace QuaveRel.Testes
                 {
                     WebClient client = new WebClient();
                     string url = $"http://federation.example/actions/Gestor/doGetEmailJuiz.php"
-                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j1)}";
+                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.j1)}";
 
                     String r = Encoding.UTF8.GetString(client.DownloadData(url));
 
@@ -662,7 +662,7 @@ namespace QuaveRel.Testes
                 {
                     WebClient client = new WebClient();
                     string url = $"http://federation.example/actions/Gestor/doGetEmailJuiz.php"
-                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j2)}";
+                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.j2)}";
 
                     String r = Encoding.UTF8.GetString(client.DownloadData(url));
 
@@ -676,7 +676,7 @@ namespace QuaveRel.Testes
                 {
                     WebClient client = new WebClient();
                     string url = $"http://federation.example/actions/Gestor/doGetEmailJuiz.php"
-                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j3)}";
+                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.j3)}";
 
                     String r = Encoding.UTF8.GetString(client.DownloadData(url));
 
@@ -690,7 +690,7 @@ namespace QuaveRel.Testes
                 {
                     WebClient client = new WebClient();
                     string url = $"http://federation.example/actions/Gestor/doGetEmailJuiz.php"
-                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[(String)myNivel].Juizes.calc)}";
+                              + $"?nome={WebUtility.UrlEncode(Util.Instance.Teste.Niveis[myNivel].Juizes.calc)}";
 
                     String r = Encoding.UTF8.GetString(client.DownloadData(url));
 
@@ -774,7 +774,7 @@ namespace QuaveRel.Testes
             column = new DataColumn("Pen", System.Type.GetType("System.String"));
             dtAtletas.Columns.Add(column);
 
-            foreach (Atleta atleta in Util.Instance.Teste.Niveis[(String)myNivel].Atletas.Where(x => x.Resultado.resultado != ""))
+            foreach (Atleta atleta in Util.Instance.Teste.Niveis[myNivel].Atletas.Where(x => x.Resultado.resultado != ""))
             {
                 DataRow row = dtAtletas.NewRow();
 
@@ -822,7 +822,7 @@ namespace QuaveRel.Testes
 
             MySQLDatabase db = new MySQLDatabase();
 
-            string myNivelID = Util.Instance.getIDFromNivel(Util.Instance.Teste.Niveis[(String)myNivel].Nome);
+            string myNivelID = Util.Instance.getIDFromNivel(Util.Instance.Teste.Niveis[myNivel].Nome);
 
             string sql = "SELECT inscricaoAtletaOS, exercicioNome, resultadoJ1,resultadoJ2,resultadoJ3,resultadoJ4,resultadoJ5,resultadoPenalizacao FROM resultados inner join inscricoes on inscricaoID=resultadoInscricaoID inner join exercicios on exercicioID=resultadoExercicioID where exercicioNivelID = " + myNivelID;
 
@@ -853,12 +853,12 @@ namespace QuaveRel.Testes
             cryRpt.SetParameterValue("LocalData", Util.Instance.Teste.Local + " | " + Util.Instance.Teste.DataInício + " - " + Util.Instance.Teste.DataFim);
             cryRpt.SetParameterValue("Nivel", myNivel.ToString());
             cryRpt.SetParameterValue("Imagem", Util.Instance.path + "/logo.jpg");
-            cryRpt.SetParameterValue("dire", Util.Instance.Teste.Niveis[(String)myNivel].Juizes.diretor);
-            cryRpt.SetParameterValue("calc", Util.Instance.Teste.Niveis[(String)myNivel].Juizes.calc);
-            cryRpt.SetParameterValue("ja", Util.Instance.Teste.Niveis[(String)myNivel].Juizes.ja);
-            cryRpt.SetParameterValue("j1", Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j1);
-            cryRpt.SetParameterValue("j2", Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j2);
-            cryRpt.SetParameterValue("j3", Util.Instance.Teste.Niveis[(String)myNivel].Juizes.j3);
+            cryRpt.SetParameterValue("dire", Util.Instance.Teste.Niveis[myNivel].Juizes.diretor);
+            cryRpt.SetParameterValue("calc", Util.Instance.Teste.Niveis[myNivel].Juizes.calc);
+            cryRpt.SetParameterValue("ja", Util.Instance.Teste.Niveis[myNivel].Juizes.ja);
+            cryRpt.SetParameterValue("j1", Util.Instance.Teste.Niveis[myNivel].Juizes.j1);
+            cryRpt.SetParameterValue("j2", Util.Instance.Teste.Niveis[myNivel].Juizes.j2);
+            cryRpt.SetParameterValue("j3", Util.Instance.Teste.Niveis[myNivel].Juizes.j3);
 
             if (!Util.Instance.temLogo)
             {

@@ -32,7 +32,7 @@ namespace QuaveRel.Testes
             // All five scores are summed but divided by num, so unused judge slots must be zero;
             // num of zero throws DivideByZeroException. Example: 6+5+4 over 3 gives 5.0, Aprovado.
             resultado = Math.Round(                
-                  (nota1 + nota2 + nota3 + nota4 + nota5) / (decimal)num
+                  (nota1 + nota2 + nota3 + nota4 + nota5) / num
                   , 1) >= 5 ? "Aprovado" : "Reprovado";
         }
 
@@ -42,7 +42,7 @@ namespace QuaveRel.Testes
             {
                 // All five scores are summed, as in the constructor. A zero NumJuizes throws and
                 // yields an empty string.
-                return Math.Round((resultado.nota1 + resultado.nota2 + resultado.nota3 + resultado.nota4 + resultado.nota5) / ((decimal)resultado.NumJuizes), 1).ToString() ?? "";
+                return Math.Round((resultado.nota1 + resultado.nota2 + resultado.nota3 + resultado.nota4 + resultado.nota5) / resultado.NumJuizes, 1).ToString() ?? "";
             }
             catch (Exception)
             {
