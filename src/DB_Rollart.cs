@@ -74,8 +74,7 @@ namespace QuaveRel
 
         public int GetConnections()
         {
-            int num = Convert.ToInt32(GetDataTable("show status where variable_name = 'threads_connected';").Rows[0][1].ToString());
-            return num;
+            return Convert.ToInt32(GetDataTable("show status where variable_name = 'threads_connected';").Rows[0][1].ToString());
         }
 
         public int ExecuteNonQuery(string sql)
@@ -196,7 +195,6 @@ namespace QuaveRel
         {
             MySqlConnection conDataBase = new MySqlConnection(@"Server=" + Util.Instance.DBHost + ";Uid=" + Util.Instance.DBUsername + ";Pwd=" + Util.Instance.DBPassword + ";");
             conDataBase.Open();
-            MySqlCommand cmdDataBase = conDataBase.CreateCommand();
             conDataBase.Close();
 
             ExecuteNonQuery(@"CREATE TABLE IF NOT EXISTS `mensagens` (  `mensagemID` int(11) NOT NULL AUTO_INCREMENT,  `mensagemTexto` varchar(255) DEFAULT NULL,  `mensagemokj1` tinyint(1) NOT NULL DEFAULT '0',  `mensagemokj2` tinyint(1) NOT NULL DEFAULT '0',  `mensagemokj3` tinyint(1) NOT NULL DEFAULT '0',  `mensagemokj4` tinyint(1) NOT NULL DEFAULT '0',  `mensagemokj5` tinyint(1) NOT NULL DEFAULT '0',  `mensagemokja` tinyint(1) NOT NULL DEFAULT '0',  `mensagemokcalculador` tinyint(1) NOT NULL DEFAULT '0',  PRIMARY KEY(`mensagemID`)) ENGINE = InnoDB AUTO_INCREMENT = 1326 DEFAULT CHARSET = latin1;            ");

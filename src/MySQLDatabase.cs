@@ -275,7 +275,6 @@ namespace QuaveRel
             // credentials work. Open throws if they do not, and nothing below runs.
             MySqlConnection conn = new MySqlConnection("Server=" + Util.Instance.DBHost + ";Uid=" + Util.Instance.DBUsername + ";Pwd=" + Util.Instance.DBPassword + ";");
             conn.Open();
-            MySqlCommand cmd = conn.CreateCommand();
             // The check connection is closed straight away. Everything below uses DataSource,
             // which names the database, so that database must already exist on the server.
             conn.Close();

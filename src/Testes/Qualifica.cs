@@ -223,7 +223,7 @@ namespace QuaveRel.Testes
                     + $"&calculador={juizes.calc}"
                     + $"&diretor={juizes.diretor}"
                     ;
-                String s = client.DownloadString(url);
+                client.DownloadString(url);
 
                 foreach (Atleta atleta in Atletas)
                 {
@@ -236,7 +236,7 @@ namespace QuaveRel.Testes
                         + $"&username={Util.Instance.GestorNome}"
                         + $"&ass={Util.Instance.AssociacaoID.ToString()}";
 
-                    s = client.DownloadString(url);
+                    client.DownloadString(url);
                 }
                 string htmlString = getHtml();
                 Email(htmlString);
@@ -258,7 +258,7 @@ namespace QuaveRel.Testes
                     + $"&calculador={juizes.calc}"
                     + $"&diretor={juizes.diretor}"
                     ;
-                String s = client.DownloadString(url);
+                client.DownloadString(url);
 
                 foreach (AtletaFO atleta in AtletasFO)
                 {
@@ -271,7 +271,7 @@ namespace QuaveRel.Testes
                         + $"&username={Util.Instance.GestorNome}"
                         + $"&ass={Util.Instance.AssociacaoID.ToString()}";
 
-                    s = client.DownloadString(url);
+                    client.DownloadString(url);
                 }
             }
             Close();
@@ -359,7 +359,7 @@ namespace QuaveRel.Testes
                     + $"&calculador={WebUtility.UrlEncode(juizes.calc)}"
                     + $"&diretor={WebUtility.UrlEncode(juizes.diretor)}"
                     ;
-                String s = client.DownloadString(url);
+                client.DownloadString(url);
 
                 foreach (AtletaFO atleta in AtletasFO)
                 {
@@ -372,7 +372,7 @@ namespace QuaveRel.Testes
                         + $"&username={WebUtility.UrlEncode(Util.Instance.GestorNome)}"
                         + $"&ass={Util.Instance.AssociacaoID.ToString()}";
 
-                    s = client.DownloadString(url);
+                    client.DownloadString(url);
                 }
             }
             Close();
@@ -481,7 +481,7 @@ namespace QuaveRel.Testes
 
         private void Qualifica_FormClosing(object sender, FormClosingEventArgs e)
         {
-            DialogResult confirmacao = MessageBox.Show(
+            MessageBox.Show(
                 "Qualificações enviadas com sucesso!",
                 "Qualificado",
                 MessageBoxButtons.OK,

@@ -150,7 +150,6 @@ namespace QuaveRel.Testes
                 if (dataGridView1.SelectedRows.Count > 0)
                     lblAtleta.Text = dataGridView1.SelectedRows[0].Cells[3].Value.ToString();
                 int i = -1;
-                int aux = -1;
                 for (int a = 0; a < nivel.Atletas.Count; a++)
                     if (nivel.Atletas[a].ID.ToString().Equals(dataGridView1.SelectedRows[0].Cells[0].Value.ToString()))
                     { i = a; break; }
@@ -379,7 +378,6 @@ namespace QuaveRel.Testes
             if (e.KeyCode.Equals(Keys.Delete))
             {
                 int i = -1;
-                int aux = -1;
                 for (int a = nivel.Atletas.Count - 1; a >= 0; a--)
                 {
                     if (nivel.Atletas[a].ID.ToString().Equals(dataGridView1.SelectedRows[0].Cells[0].Value.ToString()))
@@ -488,8 +486,7 @@ namespace QuaveRel.Testes
                 // mudaNumJuizes, so they add nothing. Example with three judges: 5.0 + 4.5 + 6.0 =
                 // 15.5, and 15.5 / 3 = 5.1666…, so lblMedia shows 5.2 and lblMediaReal shows 5.17.
                 decimal media = (j1 + j2 + j3 + j4 + j5) / numJuizes;
-                decimal mediaReal = 0;
-                mediaReal = Math.Round(media, 2);
+                decimal mediaReal = Math.Round(media, 2);
                 // The verdict tests the one-decimal value, not the exact one. Example with five
                 // judges: a sum of 24.9 gives 4.98, which rounds to 5.0 and counts as an average
                 // of 5 or more.
