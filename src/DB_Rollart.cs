@@ -83,9 +83,9 @@ namespace QuaveRel
             conDataBase.Open();
             MySqlCommand cmdDataBase = conDataBase.CreateCommand();
             cmdDataBase.CommandText = sql;
-            int num = cmdDataBase.ExecuteNonQuery();
+            int rowsAffected = cmdDataBase.ExecuteNonQuery();
             conDataBase.Close();
-            return num;
+            return rowsAffected;
         }
 
         private int ExecuteNonQuery(string sql, Dictionary<string, string> parameters)
@@ -98,9 +98,9 @@ namespace QuaveRel
             {
                 cmdDataBase.Parameters.AddWithValue(parameter.Key, parameter.Value);
             }
-            int num = cmdDataBase.ExecuteNonQuery();
+            int rowsAffected = cmdDataBase.ExecuteNonQuery();
             conDataBase.Close();
-            return num;
+            return rowsAffected;
         }
         #endregion
 

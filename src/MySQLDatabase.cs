@@ -100,10 +100,10 @@ namespace QuaveRel
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = sql;
-            int reader = cmd.ExecuteNonQuery();
+            int rowsAffected = cmd.ExecuteNonQuery();
             conn.Close();
 
-            return reader;
+            return rowsAffected;
         }
 
         private int ExecuteNonQuery(string sql, List<MySqlParameter> parameters)
@@ -115,10 +115,10 @@ namespace QuaveRel
             // The values travel as parameters. Only the values are bound this way; the table and
             // column names are already part of the text.
             cmd.Parameters.AddRange(parameters.ToArray());
-            int reader = cmd.ExecuteNonQuery();
+            int rowsAffected = cmd.ExecuteNonQuery();
             conn.Close();
 
-            return reader;
+            return rowsAffected;
         }
 
         /// <summary>
@@ -133,15 +133,15 @@ namespace QuaveRel
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = sql;
             MySqlDataReader reader = cmd.ExecuteReader();
-            string teste = "";
+            string value = "";
             if (reader.Read())
             {
                 // Reads only column 0 of the first row. Any further rows or columns are ignored.
-                teste = reader.GetString(0);
+                value = reader.GetString(0);
             }
             conn.Close();
 
-            return teste;
+            return value;
         }
 
         /// <summary>
